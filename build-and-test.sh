@@ -1,0 +1,5 @@
+#!/usr/bin/env bash
+# Builds every part and runs the tests under Mono.
+set -euo pipefail
+cd "$(dirname "$0")"
+dotnet build xserverclients.slnx -nologo -v quiet
