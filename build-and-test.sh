@@ -3,3 +3,4 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build xserverclients.slnx -nologo -v quiet
+mono tests/bin/Debug/net48/tests.exe
