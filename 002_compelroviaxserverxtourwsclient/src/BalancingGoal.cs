@@ -2,7 +2,6 @@ using System.Resources;
 
 using com.pelrovia.jabba.clientbase;
 using com.pelrovia.jabba.clientbase.wsclient;
-using com.pelrovia.jabba.clientbase.wsclient.exception;
 using com.pelrovia.xserver.xtour.wsclient;
 
 namespace com.pelrovia.xserver.xtour.wsclient {

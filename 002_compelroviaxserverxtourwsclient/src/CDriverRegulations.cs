@@ -3,7 +3,6 @@ using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 using com.pelrovia.jabba.clientbase.wsclient;
-using com.pelrovia.jabba.clientbase.wsclient.exception;
 using com.pelrovia.xserver.xtour.wsclient;
 
 using System;
@@ -11,7 +10,6 @@ using System.Resources;
 
 using com.pelrovia.jabba.clientbase;
 using com.pelrovia.jabba.clientbase.wsclient;
-using com.pelrovia.jabba.clientbase.wsclient.exception;
 using com.pelrovia.xserver.xtour.wsclient;
 
 namespace com.pelrovia.xserver.xtour.wsclient {

@@ -94,7 +94,7 @@ namespace com.pelrovia.xserver.xtour.wsclient {
         }
 
         /// <summary>
-        /// Blocks until the job leaves PENDING and RUNNING. There is no client-side delay or
+        /// Blocks until the job leaves SCHEDULED and RUNNING. There is no client-side delay or
         /// timeout, so watchOptions and the server set the pace of each WatchJob round trip.
         /// watchCallback must not be null, and it runs on the calling thread.
         /// </summary>
@@ -107,9 +107,9 @@ namespace com.pelrovia.xserver.xtour.wsclient {
                 // already finished. This means it always runs at least once.
                 watchCallback.Invoke(job);
                 JobStatus status = job.Status;
-                // Any status other than PENDING or RUNNING ends the loop, including a stopped or
+                // Any status other than SCHEDULED or RUNNING ends the loop, including a stopped or
                 // failed job.
-                while (status == JobStatus.PENDING || status == JobStatus.RUNNING)
+                while (status == JobStatus.SCHEDULED || status == JobStatus.RUNNING)
                 {
                     job = XTourWSStub.WatchJob(job.Id, watchOptions, CallerContext);
                     status = job.Status;
@@ -219,7 +219,7 @@ namespace com.pelrovia.xserver.xtour.wsclient {
                 CJob job = XTourWSStub.StartPlanSequence(transportOrders, depots, vehicle, sequencingParams, inputPlan, CallerContext);
                 watchCallback.Invoke(job);
                 JobStatus status = job.Status;
-                while (status == JobStatus.PENDING || status == JobStatus.RUNNING)
+                while (status == JobStatus.SCHEDULED || status == JobStatus.RUNNING)
                 {
                     job = XTourWSStub.WatchJob(job.Id, watchOptions, CallerContext);
                     status = job.Status;
@@ -338,7 +338,7 @@ namespace com.pelrovia.xserver.xtour.wsclient {
                 CJob job = XTourWSStub.StartPlanOvernightTours(transportOrders, depots, vehicle, overnightParams, inputPlan, CallerContext);
                 watchCallback.Invoke(job);
                 JobStatus status = job.Status;
-                while (status == JobStatus.PENDING || status == JobStatus.RUNNING)
+                while (status == JobStatus.SCHEDULED || status == JobStatus.RUNNING)
                 {
                     job = XTourWSStub.WatchJob(job.Id, watchOptions, CallerContext);
                     status = job.Status;

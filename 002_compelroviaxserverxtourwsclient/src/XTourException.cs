@@ -5,7 +5,6 @@ using System.Reflection;
 using com.pelrovia.jabba.clientbase;
 using com.pelrovia.jabba.clientbase.exception;
 using com.pelrovia.jabba.clientbase.wsclient;
-using com.pelrovia.jabba.clientbase.wsclient.exception;
 using com.pelrovia.xserver.xtour.wsclient;
 
 namespace com.pelrovia.xserver.xtour.wsclient {
