@@ -69,7 +69,7 @@ namespace xserverstub
                 MemberType = p.ParameterType,
                 XmlAttributes = new XmlAttributes(p)
             }).ToArray();
-            object[] args = (object[])Serializer(soap.RequestElementName, soap.RequestNamespace, parameters).Deserialize(new XmlNodeReader(call));
+            object[] args = (object[])Serializer(soap.RequestElementName, soap.RequestNamespace, parameters).Deserialize(XmlReader.Create(new StringReader(call.OuterXml)));
             status = 200;
             object result;
             try
@@ -139,6 +139,8 @@ namespace xserverstub
             Url = "http://127.0.0.1:" + port + "/";
             endpoints["/xroute/XRoute"] = new SoapEndpoint(typeof(com.pelrovia.xserver.xroute.wsclient.CXRouteSessionWSStub), new RouteService(),
                 typeof(com.pelrovia.xserver.xroute.wsclient._internal.XRouteExceptionXml));
+            endpoints["/xtour/XTour"] = new SoapEndpoint(typeof(com.pelrovia.xserver.xtour.wsclient.CXTourSessionWSStub), new TourService(),
+                typeof(com.pelrovia.xserver.xtour.wsclient._internal.XTourExceptionXml));
             listener.Prefixes.Add(Url);
             listener.Start();
             new Thread(Serve) { IsBackground = true }.Start();
