@@ -93,4 +93,25 @@ namespace xserverstub
             return new CJob { Id = job.Id, Status = job.Status };
         }
     }
+
+    /// <summary>The job calls that the route and the tour service answer alike.</summary>
+    public abstract class JobService
+    {
+        protected readonly Jobs jobs = new Jobs();
+
+        public CJob WatchJob(string id, CWatchOptions watchOptions)
+        {
+            return jobs.Watch(id);
+        }
+
+        public CJob StopJob(string id)
+        {
+            return jobs.Stop(id);
+        }
+
+        public CJob DeleteJob(string id)
+        {
+            return jobs.Delete(id);
+        }
+    }
 }

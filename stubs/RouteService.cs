@@ -11,12 +11,10 @@ using com.pelrovia.xserver.xroute.wsclient;
 
 namespace xserverstub
 {
-    public class RouteService
+    public class RouteService : JobService
     {
         /// <summary>Metres a second: 50 km/h.</summary>
         public const double Speed = 50 / 3.6;
-
-        private readonly Jobs jobs = new Jobs();
 
         public static CPoint PointOf(CWaypointDesc waypoint)
         {
@@ -103,21 +101,6 @@ namespace xserverstub
         public CMatrixInfo FetchMatrixInfo(string id)
         {
             return jobs.Fetch<CMatrixInfo>(id);
-        }
-
-        public CJob WatchJob(string id, CWatchOptions watchOptions)
-        {
-            return jobs.Watch(id);
-        }
-
-        public CJob StopJob(string id)
-        {
-            return jobs.Stop(id);
-        }
-
-        public CJob DeleteJob(string id)
-        {
-            return jobs.Delete(id);
         }
 
         /// <summary>Whether a route lies within the widest horizon, in seconds or metres as the expansion type says.</summary>

@@ -15,10 +15,8 @@ using com.pelrovia.xserver.xtour.wsclient;
 
 namespace xserverstub
 {
-    public class TourService
+    public class TourService : JobService
     {
-        private readonly Jobs jobs = new Jobs();
-
         /// <summary>An order as the planning sees it: the points it visits in turn and what it loads.</summary>
         private class Order
         {
@@ -323,21 +321,6 @@ namespace xserverstub
         public CSequencingPlan FetchSequencingPlan(string id)
         {
             return jobs.Fetch<CSequencingPlan>(id);
-        }
-
-        public CJob WatchJob(string id, CWatchOptions watchOptions)
-        {
-            return jobs.Watch(id);
-        }
-
-        public CJob StopJob(string id)
-        {
-            return jobs.Stop(id);
-        }
-
-        public CJob DeleteJob(string id)
-        {
-            return jobs.Delete(id);
         }
 
         /// <summary>A tour of the input plan, with the vehicle of its chain and its orders in the order visited.</summary>
