@@ -177,13 +177,14 @@ namespace xserverstub
             for (int i = 0; i < stops.Count; i++)
             {
                 int leg = i == 0 ? 0 : RouteService.Distance(stops[i - 1].Location, stops[i].Location);
+                int driving = RouteService.Time(leg);
                 distance += leg;
-                time += RouteService.Time(leg);
-                result.DrivingPeriod += RouteService.Time(leg);
+                time += driving;
+                result.DrivingPeriod += driving;
                 result.ServicePeriod += stops[i].ServicePeriod;
                 CTourPointResult point = new CTourPointResult
                 {
-                    OrderId = stops[i].OrderId, DrivingDistance = leg, DrivingPeriod = RouteService.Time(leg), StartDistance = distance,
+                    OrderId = stops[i].OrderId, DrivingDistance = leg, DrivingPeriod = driving, StartDistance = distance,
                     ArrivalTime = time, StartServiceTime = time, ServicePeriod = stops[i].ServicePeriod
                 };
                 time += stops[i].ServicePeriod;
@@ -471,9 +472,10 @@ namespace xserverstub
             List<PlannedTour> tours = Tours(inputPlan, Orders(transportOrders), vehicles);
             PlannedTour planned = TourWithId(tourId, tours);
             bool scheduledAllowed = @params != null && @params.ScheduledVehiclesAllowed;
+            HashSet<CVehicle> scheduled = new HashSet<CVehicle>(tours.Select(t => t.Vehicle));
             return vehicles
-                .Where(vehicle => vehicle != planned.Vehicle && (scheduledAllowed || !tours.Any(t => t.Vehicle == vehicle)))
-                .Select(vehicle => Assign(planned, vehicle, depots, tours.Any(t => t.Vehicle == vehicle)))
+                .Where(vehicle => vehicle != planned.Vehicle && (scheduledAllowed || !scheduled.Contains(vehicle)))
+                .Select(vehicle => Assign(planned, vehicle, depots, scheduled.Contains(vehicle)))
                 .Where(proposal => proposal != null).OrderBy(proposal => proposal.AssignmentCost).ToArray();
         }
 
