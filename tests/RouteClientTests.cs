@@ -1,4 +1,6 @@
+using System.IO;
 using System.Linq;
+using System.Xml.Serialization;
 using com.pelrovia.jabba.clientbase.wsclient;
 using com.pelrovia.xserver.common.wsclient;
 using com.pelrovia.xserver.xroute.wsclient;
@@ -38,6 +40,19 @@ namespace tests
         {
             CExtendedRoute route = Client().CalculateExtendedRoute(new[] { At(0, 0), At(600, 800) }, null, null, null, null);
             Check.Equal(1000, route.Route.Info.Distance, "distance");
+        }
+
+        [Test]
+        public void TunnelRestrictionIsSentUnderItsOwnName()
+        {
+            CWaypointDesc waypoint = At(0, 0);
+            waypoint.VehicleOptions = new[] { new CVehicleOption { Parameter = VehicleParameter.TUNNEL_RESTRICTION, Value = "E" } };
+            XmlSerializer serializer = new XmlSerializer(typeof(CWaypointDesc));
+            StringWriter request = new StringWriter();
+            serializer.Serialize(request, waypoint);
+            Check.True(request.ToString().Contains("parameter=\"TUNNEL_RESTRICTION\""), "parameter name in the request");
+            CWaypointDesc read = (CWaypointDesc)serializer.Deserialize(new StringReader(request.ToString()));
+            Check.Equal(VehicleParameter.TUNNEL_RESTRICTION, read.VehicleOptions[0].Parameter, "parameter read back");
         }
 
         [Test]

@@ -621,16 +621,8 @@ namespace com.pelrovia.xserver.xroute.wsclient {
     /// <remarks/>
     YEAR_OF_MANUFACTURE,
     
-    /// <summary>
-    /// TUNNEL_RESTRICTION is set explicitly to 0, and TYPE, the first member, also has the implicit
-    /// value 0, so the two are equal. A default(VehicleParameter), an unset field of this type or a
-    /// numeric 0 cast to the enum all match both names. Enum.ToString or Enum.GetName for 0 may
-    /// return either name, and one switch cannot have case labels for both. The other members are
-    /// numbered by position, from TOTAL_WEIGHT = 1 up to YEAR_OF_MANUFACTURE = 21. Inserting or
-    /// reordering a member among them shifts every later value. TUNNEL_RESTRICTION stays at 0
-    /// wherever it is placed, because its value is written out.
-    /// </summary>
-    TUNNEL_RESTRICTION=0,
+    /// <remarks/>
+    TUNNEL_RESTRICTION,
   }
   
   /// <remarks/>
