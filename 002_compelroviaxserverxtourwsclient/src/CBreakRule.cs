@@ -5,12 +5,9 @@ using System.Xml.Serialization;
 using com.pelrovia.jabba.clientbase.wsclient;
 using com.pelrovia.xserver.xtour.wsclient;
 
-using System;
 using System.Resources;
 
 using com.pelrovia.jabba.clientbase;
-using com.pelrovia.jabba.clientbase.wsclient;
-using com.pelrovia.xserver.xtour.wsclient;
 
 namespace com.pelrovia.xserver.xtour.wsclient {
   [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xtour.xserver.pelrovia.com", TypeName="BreakRule")]
