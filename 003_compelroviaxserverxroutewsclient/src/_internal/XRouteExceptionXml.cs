@@ -27,7 +27,6 @@ namespace com.pelrovia.xserver.xroute.wsclient._internal
             if (exception is XRouteException)
             {
                 base.SetAdditionalAttributes(ref exception);
-                XRouteException specificException = (XRouteException) (exception);
 				return true;
             }
             else
