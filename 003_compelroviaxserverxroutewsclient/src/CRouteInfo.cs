@@ -51,7 +51,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  cost of the route
 		/// </summary>
         [XmlIgnore]
-        public new Int32 Cost
+        public Int32 Cost
         {
             get
             {
@@ -69,7 +69,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  distance of the route in meters
 		/// </summary>
         [XmlIgnore]
-        public new Int32 Distance
+        public Int32 Distance
         {
             get
             {
@@ -85,7 +85,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  are there violations in hazmat or vehicle profile? (null = not checked, true / false) {true}
 		/// </summary>
         [XmlIgnore]
-        public new NullableBool HasViolations
+        public NullableBool HasViolations
         {
             get
             {
@@ -104,7 +104,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  driving time in seconds
 		/// </summary>
         [XmlIgnore]
-        public new Int32 Time
+        public Int32 Time
         {
             get
             {
@@ -122,7 +122,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  is not null if a traveller statistics request was done
 		/// </summary>
         [XmlIgnore]
-        public new CCommuterTravelTrend[] TravelTrend
+        public CCommuterTravelTrend[] TravelTrend
         {
             get
             {

@@ -154,7 +154,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  accumulated traveled distance [km].
 		/// </summary>
         [XmlIgnore]
-        public new Int32 AccDist
+        public Int32 AccDist
         {
             get
             {
@@ -174,7 +174,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  accumulated driving time [sec].
 		/// </summary>
         [XmlIgnore]
-        public new Int32 AccTime
+        public Int32 AccTime
         {
             get
             {
@@ -191,7 +191,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  container with calculated CEN emission scenarios
 		/// </summary>
         [XmlIgnore]
-        public new CCENEmissionScenarios CenEmissions
+        public CCENEmissionScenarios CenEmissions
         {
             get
             {
@@ -207,7 +207,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  country in TKI format
 		/// </summary>
         [XmlIgnore]
-        public new System.String CountryCode
+        public System.String CountryCode
         {
             get
             {
@@ -224,7 +224,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  index pointing to the movement direction node of the segment in the route list (only for internal use)
 		/// </summary>
         [XmlIgnore]
-        public new Int32 DirInfoIdx
+        public Int32 DirInfoIdx
         {
             get
             {
@@ -240,7 +240,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  container with calculated emission values
 		/// </summary>
         [XmlIgnore]
-        public new CEmissions Emissions
+        public CEmissions Emissions
         {
             get
             {
@@ -256,7 +256,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  indicates whether the start point and/or the end point correspond to a via point of the route
 		/// </summary>
         [XmlIgnore]
-        public new CFeatureDescription[] FeatureDescriptions
+        public CFeatureDescription[] FeatureDescriptions
         {
             get
             {
@@ -272,7 +272,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  index pointing to the info types belonging to the first route node of the segment in its origin road network segment
 		/// </summary>
         [XmlIgnore]
-        public new Int32 FirstNodeIdx
+        public Int32 FirstNodeIdx
         {
             get
             {
@@ -288,7 +288,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  index pointing to the info types belonging to the first route node of the segment in its origin road network segment
 		/// </summary>
         [XmlIgnore]
-        public new Int32 FirstPolyIdx
+        public Int32 FirstPolyIdx
         {
             get
             {
@@ -301,7 +301,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
                     }
 
         [XmlIgnore]
-        public new Int32 IuCode
+        public Int32 IuCode
         {
             get
             {
@@ -317,7 +317,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  network segment class {FERRY:0, UNCLASSIFIED:1, MINOR_RD_CLASS5:2, MINOR_RD_CLASS4:3, MAJOR_RD_CLASS3:4, MAJOR_RD_CLASS2:5, MULTI_LANE:6, FREE_WAY:7}
 		/// </summary>
         [XmlIgnore]
-        public new NetworkClass NC
+        public NetworkClass NC
         {
             get
             {
@@ -335,7 +335,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  number of nodes of the segment (only for internal use).
 		/// </summary>
         [XmlIgnore]
-        public new Int32 NodeC
+        public Int32 NodeC
         {
             get
             {
@@ -351,7 +351,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  wrapper object for normal speed, null if normalSpeed was not requested
 		/// </summary>
         [XmlIgnore]
-        public new CNormSpeed NormSpeed
+        public CNormSpeed NormSpeed
         {
             get
             {
@@ -369,7 +369,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  number of polyline points of the segment that belong to the route node of the segment with the lower index (only for internal use).
 		/// </summary>
         [XmlIgnore]
-        public new Int32 PolyC
+        public Int32 PolyC
         {
             get
             {
@@ -385,7 +385,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  object containing segment attributes, null if no attributes present
 		/// </summary>
         [XmlIgnore]
-        public new CSegmentAttributes SegmentAttr
+        public CSegmentAttributes SegmentAttr
         {
             get
             {
@@ -401,7 +401,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  wrapper object for speed limits, null is speed limits not quested
 		/// </summary>
         [XmlIgnore]
-        public new CSpeedLimits SpeedLimits
+        public CSpeedLimits SpeedLimits
         {
             get
             {
@@ -418,7 +418,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  index pointing to instance of RouteInfo.STREET_STREETNO (internal use only)
 		/// </summary>
         [XmlIgnore]
-        public new Int32 StreetNameIdx
+        public Int32 StreetNameIdx
         {
             get
             {
@@ -436,7 +436,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  index pointing to instance of RouteInfo.STREET_STREETNO (internal use only)
 		/// </summary>
         [XmlIgnore]
-        public new Int32 StreetNoIdx
+        public Int32 StreetNoIdx
         {
             get
             {
@@ -452,7 +452,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  Local offset of segment to GMT time in seconds
 		/// </summary>
         [XmlIgnore]
-        public new NullableInt UtcOffset
+        public NullableInt UtcOffset
         {
             get
             {
@@ -471,7 +471,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  speed of traffic on the segment according to the configured traffic forecasting [km/h] 0-250.<BR>Depricated: use normspeed instead!
 		/// </summary>
         [XmlIgnore]
-        public new NullableInt VCalc
+        public NullableInt VCalc
         {
             get
             {
@@ -489,7 +489,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  average driving speed without traffic influence [km/h] 0-250.<BR>Depricated: use normspeed instead!
 		/// </summary>
         [XmlIgnore]
-        public new Int32 VNorm
+        public Int32 VNorm
         {
             get
             {
@@ -507,7 +507,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  list of wrapped road rule violations on the segment. For a description of the values see the class ET_ROAD_RULE_VIOLATION.
 		/// </summary>
         [XmlIgnore]
-        public new System.String[] Violations
+        public System.String[] Violations
         {
             get
             {

@@ -142,7 +142,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  wrapper type for bridge / tunnel information not null if manoeuvreType is "TUNNEL" or "BRIDGE"
 		/// </summary>
         [XmlIgnore]
-        public new CBrunnelManoeuvre BrunnelManoeuvre
+        public CBrunnelManoeuvre BrunnelManoeuvre
         {
             get
             {
@@ -160,7 +160,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  level of detail for guiding text string {LTD}
 		/// </summary>
         [XmlIgnore]
-        public new DetailLevel DetailLevel
+        public DetailLevel DetailLevel
         {
             get
             {
@@ -176,7 +176,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  index in wrappedDirInfos list pointing to the direction of movement info node that precedes/follows the current manoeuvre
 		/// </summary>
         [XmlIgnore]
-        public new Int32 DirInfoIdx
+        public Int32 DirInfoIdx
         {
             get
             {
@@ -194,7 +194,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  information node type of the movement direction node that proceeds/follows the current manoeuvre {LD_BRANCH_BLD}
 		/// </summary>
         [XmlIgnore]
-        public new InfoNodeType DirInfoNodeType
+        public InfoNodeType DirInfoNodeType
         {
             get
             {
@@ -210,7 +210,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  exit angle in degrees at junction 0 - 359, 0=undefinded (if manoeuvreType <> ">JNC<")
 		/// </summary>
         [XmlIgnore]
-        public new Int32 ExitAngle
+        public Int32 ExitAngle
         {
             get
             {
@@ -228,7 +228,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  north exit angle in degrees at junction 0 - 359, 0=cannot be calculated (if manoeuvreType <> ">JNC<")
 		/// </summary>
         [XmlIgnore]
-        public new Int32 ExitAngleNorth
+        public Int32 ExitAngleNorth
         {
             get
             {
@@ -246,7 +246,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  roundabout exit number
 		/// </summary>
         [XmlIgnore]
-        public new Int32 ExitNr
+        public Int32 ExitNr
         {
             get
             {
@@ -262,7 +262,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  index pointing to the location info node of the current manoeuvre in the wrappedLocInfo list
 		/// </summary>
         [XmlIgnore]
-        public new Int32 LocInfoIdx
+        public Int32 LocInfoIdx
         {
             get
             {
@@ -278,7 +278,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  node type of the location info node {LTD_SOUTH, LTD_B}
 		/// </summary>
         [XmlIgnore]
-        public new InfoNodeType LocInfoNodeType
+        public InfoNodeType LocInfoNodeType
         {
             get
             {
@@ -294,7 +294,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  object containing manoueuvre attributes, null if no attributes present
 		/// </summary>
         [XmlIgnore]
-        public new CManoeuvreAttributes ManoeuvreAttr
+        public CManoeuvreAttributes ManoeuvreAttr
         {
             get
             {
@@ -311,7 +311,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  Translated manoeuvre description.
 		/// </summary>
         [XmlIgnore]
-        public new System.String ManoeuvreDesc
+        public System.String ManoeuvreDesc
         {
             get
             {
@@ -327,7 +327,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  index pointing to corresponding manoeuvre group info node in the wrappedManoeuverGroups list
 		/// </summary>
         [XmlIgnore]
-        public new Int32 ManoeuvreGroupIdx
+        public Int32 ManoeuvreGroupIdx
         {
             get
             {
@@ -343,7 +343,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  maneouvre type of the manoeuvre {>JNC<}
 		/// </summary>
         [XmlIgnore]
-        public new ManoeuvreType ManoeuvreType
+        public ManoeuvreType ManoeuvreType
         {
             get
             {
@@ -359,7 +359,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  index pointing to the predecessor segment in wrappedRouteListSegments
 		/// </summary>
         [XmlIgnore]
-        public new Int32 PredSegmentIdx
+        public Int32 PredSegmentIdx
         {
             get
             {
@@ -378,7 +378,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  index pointing to the corresponding segment in wrappedRouteListSegments
 		/// </summary>
         [XmlIgnore]
-        public new Int32 RouteListSegmentIdx
+        public Int32 RouteListSegmentIdx
         {
             get
             {
@@ -394,7 +394,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  index pointing to the successor segment in wrappedRouteListSegments
 		/// </summary>
         [XmlIgnore]
-        public new Int32 SuccSegmentIdx
+        public Int32 SuccSegmentIdx
         {
             get
             {
@@ -410,7 +410,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  turning orientation at the junction if manoeuvreType = JNC, enum {FORWARD:0, HALF_RIGHT:45, RIGHT:90, U_RIGHT:135, BACKWARD:180, U_LEFT:225, LEFT:270, HALF_LEFT:315, NOT_DEFINED:999}
 		/// </summary>
         [XmlIgnore]
-        public new TurnOrient TurnOrient
+        public TurnOrient TurnOrient
         {
             get
             {
@@ -429,7 +429,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  turning weight of the manoeuvre if maneouvreType =  JNC enum {LIGHT:0, MEDIUM:1, STRONG:2, UNDEFINED}
 		/// </summary>
         [XmlIgnore]
-        public new TurnWeight TurnWeight
+        public TurnWeight TurnWeight
         {
             get
             {
@@ -446,7 +446,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  wrapper type for urban road information not null if manoeuvreType is "ROUNDABOUT" or "INTERSECTION"
 		/// </summary>
         [XmlIgnore]
-        public new CUrbanManoeuvre UrbanlManoeuvre
+        public CUrbanManoeuvre UrbanlManoeuvre
         {
             get
             {
@@ -465,7 +465,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  index pointing to the via point of the route (from input)
 		/// </summary>
         [XmlIgnore]
-        public new Int32 ViaIdx
+        public Int32 ViaIdx
         {
             get
             {

@@ -93,7 +93,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  specifies the association to other map objects (like train connection, plane flight) {Bus Stop >C<}
 		/// </summary>
         [XmlIgnore]
-        public new System.String CombinedTransportID
+        public System.String CombinedTransportID
         {
             get
             {
@@ -109,7 +109,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  coordinates in decimal format, which were extracted from the location description
 		/// </summary>
         [XmlIgnore]
-        public new com.pelrovia.xserver.common.wsclient.CPoint[] Coords
+        public com.pelrovia.xserver.common.wsclient.CPoint[] Coords
         {
             get
             {
@@ -127,7 +127,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  Network radius in meters within which the object is assigned to the network. Value between 1-10000. (optional). {2000}
 		/// </summary>
         [XmlIgnore]
-        public new Int32 FuzzyRadius
+        public Int32 FuzzyRadius
         {
             get
             {
@@ -146,7 +146,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  heading of vehicle in driving direction 0 - 360, 0 = North. Only used for restriction via windows. Optional. {180}
 		/// </summary>
         [XmlIgnore]
-        public new NullableInt Heading
+        public NullableInt Heading
         {
             get
             {
@@ -165,7 +165,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  type of infrastructure element {street}
 		/// </summary>
         [XmlIgnore]
-        public new LinkType LinkType
+        public LinkType LinkType
         {
             get
             {
@@ -183,7 +183,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  specifies the start node of the segment in which the identifier is (if not skipped in input)
 		/// </summary>
         [XmlIgnore]
-        public new CUniqueGeoID NodeID
+        public CUniqueGeoID NodeID
         {
             get
             {
@@ -200,7 +200,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  Possible options depending on the input.
 		/// </summary>
         [XmlIgnore]
-        public new CRoutingOption[] RoutingOptions
+        public CRoutingOption[] RoutingOptions
         {
             get
             {
@@ -216,7 +216,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  identifier of segment containing input location (may be null in case of Taiwan maps)
 		/// </summary>
         [XmlIgnore]
-        public new CUniqueGeoID[] SegmentID
+        public CUniqueGeoID[] SegmentID
         {
             get
             {
@@ -233,7 +233,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  street label, only used for output
 		/// </summary>
         [XmlIgnore]
-        public new System.String Street
+        public System.String Street
         {
             get
             {
@@ -251,7 +251,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  list of VehicleOption provided as input together with VehicleOption used to calculate route containing location
 		/// </summary>
         [XmlIgnore]
-        public new CVehicleOption[] VehicleOptions
+        public CVehicleOption[] VehicleOptions
         {
             get
             {
@@ -269,7 +269,7 @@ namespace com.pelrovia.xserver.xroute.wsclient
 		///  routing type of a the route containing this location {STOP_EXIT}
 		/// </summary>
         [XmlIgnore]
-        public new CViaType ViaType
+        public CViaType ViaType
         {
             get
             {
